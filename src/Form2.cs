@@ -8,9 +8,6 @@ namespace Abgleichprogramm_Laborsenken_V3x
 {
     public partial class Form2 : Form
     {
-        // various IDisposable objects
-        private System.ComponentModel.IContainer components = null;
-
         public Form2()
         {
             InitializeComponent();
