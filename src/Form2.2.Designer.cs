@@ -443,6 +443,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
             this.button_abgleich_ii.TabIndex = 190;
             this.button_abgleich_ii.Text = "Startbedingungen";
             this.button_abgleich_ii.UseVisualStyleBackColor = true;
+            this.button_abgleich_ii.Click += new System.EventHandler(this.button_abgleich_is_Click);
             // 
             // button_abgleich_is
             // 

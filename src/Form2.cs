@@ -253,6 +253,8 @@ namespace Abgleichprogramm_Laborsenken_V3x
                     MessageBox.Show("Zuviele Fehlermeldungen. Programm wird beendet.", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
                     Close();
                 }
+                else
+                {
                 // Every string added to s_senden ends in \r, so this sends exactly the first
                 // command with its \r and removes it. Example: "id 0\ris 20000\r" sends "id 0\r"
                 // now and leaves "is 20000\r" for the next tick.
@@ -314,6 +316,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
                         if ((zaehler_timer1 == 26) && umessver_abfragen) serialPort1.Write("umessver?\r");
                         if (zaehler_timer1 == 60) zaehler_timer1 = 0;
                     }
+                }
                 }
             }
             catch (Exception ex)
