@@ -44,10 +44,18 @@ namespace System.IO.Ports
         public void Close()
         {
             if (writer == null) return;
-            writer.Dispose();
-            reader.Dispose();
+            FileStream[] streams = { writer, reader };
             writer = null;
             reader = null;
+            // A device that has gone away leaves nothing to close, as with the real port.
+            foreach (FileStream stream in streams)
+                try
+                {
+                    stream.Dispose();
+                }
+                catch (IOException)
+                {
+                }
         }
 
         public void Write(string text)
