@@ -65,14 +65,13 @@ namespace NationalInstruments.UI.WindowsForms
             if (ValueChanged != null) ValueChanged(this, EventArgs.Empty);
         }
 
+        /// <summary>The designers call these around their settings; each setting applies at once.</summary>
         public void BeginInit()
         {
         }
 
-        /// <summary>The designer sets Range and coercion after the value; apply them now.</summary>
         public void EndInit()
         {
-            Value = value;
         }
     }
 }
