@@ -1,6 +1,5 @@
 // Stand-in for the National Instruments Measurement Studio controls (see Types.cs).
 using System;
-using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 
