@@ -12,6 +12,13 @@ namespace Abgleichprogramm_Laborsenken_V3x
         #region Serial
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+            // The port raises this event on its own thread; the replies are decoded on the
+            // window's thread, which owns the controls they are shown in.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
+                return;
+            }
             int j, i, k, merker;
             double x;
             String[] da = new String[100000];

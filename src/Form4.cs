@@ -690,6 +690,13 @@ namespace Abgleichprogramm_Laborsenken_V3x
 
         private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
+            // The port raises this event on its own thread; the replies are decoded on the
+            // window's thread, which owns the controls they are shown in.
+            if (InvokeRequired)
+            {
+                BeginInvoke(new SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
+                return;
+            }
             int i;
             int j;
             int stelle;

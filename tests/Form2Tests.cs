@@ -50,11 +50,14 @@ namespace Tests
                 "idof?", "idver?", "isof?", "isver?", "rof?", "rver?", "uof?", "uver?", "iiof?", "iiver?", "uiof?", "uiver?",
                 "umessof?", "umessver?" }, geraet.Abfragen().Take(27));
 
+            bool fremderThread = false;
+            Feld<Meter>("meter_ii").ValueChanged += (o, a) => fremderThread |= ((Control)o).InvokeRequired;
             geraet.Sende("ii=12345\n\rm1=1028\n\rr >\n\rui=12");
             geraet.Sende("345\n\r");
             Assert.True(Warte(() => Feld<NumericEdit>("numericEdit_ui").Value == 12.345));
             Assert.Equal(1.2345, Feld<NumericEdit>("numericEdit_ii").Value);
             Assert.Equal(1.2345, Feld<Meter>("meter_ii").Value);
+            Assert.False(fremderThread, "the reply reached the meter off the window's thread");
             Assert.True(Feld<Led>("led_id").Value);
             Assert.False(Feld<Led>("led_u").Value);
             Assert.True(Feld<RadioButton>("radioButton_shutd_on").Checked);

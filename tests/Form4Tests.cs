@@ -38,11 +38,14 @@ namespace Tests
             Assert.Equal(new[] { "ii?", "ui?", "ri?", "pi?", "umess?", "id?", "is?", "r?", "u?", "p?", "fid?", "pf?", "m1?", "pof?", "pver?" },
                 geraet.Abfragen().Take(15));
 
+            bool fremderThread = false;
+            Feld<Meter>("meter_pi").ValueChanged += (o, a) => fremderThread |= ((Control)o).InvokeRequired;
             geraet.Sende("pof=12\n\rpver=2048\n\rpi=5000\n\rp=500\n\r");
             Assert.True(Warte(() => Feld<NumericEdit>("numericEdit_p").Value == 5));
             Assert.Equal(12, Feld<NumericEdit>("numericEdit_pof").Value);
             Assert.Equal(2048, Feld<NumericEdit>("numericEdit_pver").Value);
             Assert.Equal(5, Feld<Meter>("meter_pi").Value);
+            Assert.False(fremderThread, "the reply reached the meter off the window's thread");
             Assert.Empty(geraet.Befehle());
         }
 

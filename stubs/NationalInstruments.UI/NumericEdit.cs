@@ -80,11 +80,9 @@ namespace NationalInstruments.UI.WindowsForms
             base.OnValueChanged();
         }
 
-        /// <summary>Device replies set Value from the port's thread; the text follows on the window's.</summary>
         void ShowValue()
         {
-            if (textBox.InvokeRequired) textBox.BeginInvoke((MethodInvoker)ShowValue);
-            else textBox.Text = formatMode.Format(Value);
+            textBox.Text = formatMode.Format(Value);
         }
     }
 }
