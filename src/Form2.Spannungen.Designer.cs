@@ -2,7 +2,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
 {
     public partial class Form2 : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart3()
+        private void InitializeComponent_Spannungen()
         {
             this.button_uver_plus1000.Font       = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.button_uver_plus1000.Location   = new System.Drawing.Point(7, 5);

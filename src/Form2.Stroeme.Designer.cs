@@ -983,9 +983,9 @@ namespace Abgleichprogramm_Laborsenken_V3x
             this.button_isof_minus10.Size = new System.Drawing.Size(17, 17);
             this.button_isof_minus10.TabIndex = 113;
             this.button_isof_minus10.Text = "--";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeComponent_Lastwert_Meldungen();
+            this.InitializeComponent_Spannungen();
+            this.InitializeComponent_Widerstand_Sollwerte();
         }
     }
 }

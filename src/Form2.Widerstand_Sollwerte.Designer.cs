@@ -2,7 +2,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
 {
   public partial class Form2: System.Windows.Forms.Form
   {
-    private void InitializeComponentPart4()
+    private void InitializeComponent_Widerstand_Sollwerte()
     {
       this.slide_r.Font = new System.Drawing.Font("Tahoma", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point,  (byte)0);
       this.slide_r.Location = new System.Drawing.Point(40, 5);

@@ -7,7 +7,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
 {
 	public partial class Form2 : Form
 	{
-		private void InitializeComponentPart2()
+		private void InitializeComponent_Lastwert_Meldungen()
 		{
 			this.button_isof_minus10.UseVisualStyleBackColor = true;
 			this.button_isof_minus10.Click += new EventHandler(this.button_isof_minus10_Click);
