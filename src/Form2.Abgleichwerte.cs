@@ -7,7 +7,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
 {
     public partial class Form2 : Form
     {
-        #region 
+        #region Gain id
 
         private void button_idver_minus100_Click(object sender, EventArgs e)
         {
@@ -94,7 +94,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
 
         #endregion
 
-        #region 99-Werte Ofzealphasenstrom (Mazealphasenstrom) / ISOF  
+        #region Offset is
 
 
         /// <summary>
@@ -203,7 +203,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
         #endregion
 
 
-        #region Ofzealphasenstrom / ISVER
+        #region Gain is
         /// <summary>
         /// Wert wurde Changed
         /// </summary>
@@ -338,7 +338,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
 
 
 
-        #region SOLLWERT ISOF Iso direkt
+        #region Offset ii
         /// <summary>
         /// Wert wurde Changed
         /// </summary>
@@ -436,7 +436,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
 
         #endregion
 
-        #region SOLLWERT ISVER Isv direkt
+        #region Gain ii
         /// <summary>
         /// Wert wurde Changed
         /// </summary>
@@ -563,7 +563,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
 
         #endregion
 
-        #region Widerstände (Ofzealphasenwiderstand) RtOF
+        #region Offset r
 
         #region Zahlenfeld und dessen programmierte Umsetzung
 
@@ -663,7 +663,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
 
         #endregion
 
-        #region Widerstände (Ofzealphasenwiderstand) RtVER
+        #region Gain r
 
         #region Zahlenfeld und dessen programmierte Umsetzung
 
@@ -790,7 +790,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
         #endregion
 
 
-        #region Spannung ERSTER Versuch Ofzealphasenspannung (Mazealphasenspannung) UOF
+        #region Offset u
         #region Zahlenfeld uof
 
         private void numericEdit_uof_ValueChanged(object sender, EventArgs e)
@@ -887,7 +887,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
         #endregion
 
 
-        #region Ofzealphasenspannung ZWEITER Versuch UOVER
+        #region Gain u
         /// <summary>
         /// Wert wurde Changed
         /// </summary>
@@ -1010,7 +1010,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
 
         #endregion
 
-        #region SOLLWERT UIOF Us direkt
+        #region Offset ui
 
 
         private void numericEdit_uiof_ValueChanged(object sender, EventArgs e)
@@ -1107,7 +1107,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
 
         #endregion
 
-        #region SOLLWERT UIVER Usv direkt
+        #region Gain ui
         /// <summary>
         /// Wert wurde Changed
         /// </summary>
@@ -1227,7 +1227,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
         #endregion
         #endregion
 
-        #region Messung der tatsächlichen OF-Spannung UMESS OF
+        #region Offset umess
 
         #region Zahlenfeld
 
@@ -1328,7 +1328,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
 
         #endregion
 
-        #region Messung der tatsächlichen VER-Spannung UMESS VER
+        #region Gain umess
         /// <summary>
         /// Wert wurde Changed
         /// </summary>

@@ -872,7 +872,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
         }
 
 
-        //***** Abgleich: Lastwert.Minus *****
+        //***** Abgleich: Offset id *****
         private void numericEdit_idof_ValueChanged(object sender, EventArgs e)
         {
             // The current id setpoint is captured here and queued again right after the new
@@ -925,7 +925,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
             if (hilf <= numericEdit_idof.Range.Maximum) numericEdit_idof.Value = hilf;
         }
 
-        //***** Abgleich: Lastwert.Versatz *****
+        //***** Abgleich: Gain id *****
         private void numericEdit_idver_ValueChanged(object sender, EventArgs e)
         {
             // As with idof: the id setpoint is queued again right after the new idver value.
