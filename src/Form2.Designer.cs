@@ -285,7 +285,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
         private System.Windows.Forms.RadioButton radioButton_shutd_on;
         private System.IO.Ports.SerialPort serialPort1;
         private System.Windows.Forms.Timer timer1;
-        private string s;
+        private string s_empfang;
         private string s_senden;
         private int zaehler_timer1;
         private int fehler_kommunikation;

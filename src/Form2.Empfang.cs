@@ -19,32 +19,32 @@ namespace Abgleichprogramm_Laborsenken_V3x
                 BeginInvoke(new SerialDataReceivedEventHandler(serialPort1_DataReceived), sender, e);
                 return;
             }
-            int j, i, k, merker;
-            double x;
-            String[] da = new String[100000];
-            char[] dd = new char[1000];
+            int j, i, stelle, merker;
+            double wert;
+            String[] meldungen;
+            char[] s_char;
             // The port can deliver a reply in pieces, so new bytes are appended to the fragment
             // kept from the previous event.
-            s += serialPort1.ReadExisting();
+            s_empfang += serialPort1.ReadExisting();
             // A buffer ending in "\n" gets an extra "\r" so its last reply splits off as complete
             // now. If the device's own "\r" arrives later, it produces an empty piece. That piece
             // does not end in "\n", so it only resets the kept fragment to empty.
-            if (s.EndsWith("\n")) s += "\r";
+            if (s_empfang.EndsWith("\n")) s_empfang += "\r";
             // A piece counts as a complete reply only if it ends in "\n". A piece without one is
             // an unfinished fragment and is handled by the else branch at the end of the loop.
-            da = s.Split('\r');
+            meldungen = s_empfang.Split('\r');
             // The buffer is cleared here and refilled only with a trailing fragment, so complete
             // replies are never decoded twice.
-            s = "";
-            // Each complete reply is decoded once. A piece without "\n" is kept in s so the next
-            // event can append to it.
-            for (j = 0; j < da.Length; j++)
-                if (da[j].EndsWith("\n"))
+            s_empfang = "";
+            // Each complete reply is decoded once. A piece without "\n" is kept in s_empfang so the
+            // next event can append to it.
+            for (j = 0; j < meldungen.Length; j++)
+                if (meldungen[j].EndsWith("\n"))
                 {
                     // Unknown-command replies are only counted, and nothing on the form changes.
-                    if (da[j] == "Befehl unbekannt\n")
+                    if (meldungen[j] == "Befehl unbekannt\n")
                         fehler_kommunikation++;
-                    else if (da[j].StartsWith("r >\n"))
+                    else if (meldungen[j].StartsWith("r >\n"))
                     {
                       // The handler is detached while the value is set from the device, so this
                       // update is not taken as user input. It is attached again afterwards. The
@@ -60,112 +60,112 @@ namespace Abgleichprogramm_Laborsenken_V3x
                     }
                     else
                     {
-                        // k points two characters past '='. The substring below starts one
+                        // stelle points two characters past '='. The substring below starts one
                         // character past '='.
-                        k = da[j].IndexOf("=", 0) + 2;
-                        if (k >= 0)
+                        stelle = meldungen[j].IndexOf("=", 0) + 2;
+                        if (stelle >= 0)
                         {
                             // This takes the characters after '=' and drops the trailing "\n". For
-                            // "ui=12345\n", '=' is at index 2, so k is 4 and Substring(3, 9 - 4)
-                            // gives "12345".
-                            dd = da[j].Substring(k - 1, da[j].Length - k).ToCharArray();
+                            // "ui=12345\n", '=' is at index 2, so stelle is 4 and
+                            // Substring(3, 9 - 4) gives "12345".
+                            s_char = meldungen[j].Substring(stelle - 1, meldungen[j].Length - stelle).ToCharArray();
                             // Digits build up a decimal integer. An 'm' divides the value so far
                             // by 1000, a 'u' divides it by 1000000, and an 's' multiplies it by
                             // 1000. For example, "1500m" gives 1500 / 1000 = 1.5. A suffix affects
                             // only the digits before it.
-                            x = 0.0;
-                            for (i = 0; i <= dd.GetUpperBound(0); i++)
-                                if (dd[i] == 'u') x /= 1000000;
-                                else if (dd[i] == 'm') x /= 1000;
-                                else if (dd[i] == 's') x *= 1000;
-                                else x = x * 10 + (dd[i] - 48);
+                            wert = 0.0;
+                            for (i = 0; i <= s_char.GetUpperBound(0); i++)
+                                if (s_char[i] == 'u') wert /= 1000000;
+                                else if (s_char[i] == 'm') wert /= 1000;
+                                else if (s_char[i] == 's') wert *= 1000;
+                                else wert = wert * 10 + (s_char[i] - 48);
                             // The value is truncated to an integer so the "m1=" branch can test
                             // single status bits.
-                            merker = (int)x;
+                            merker = (int)wert;
                             // The prefixes are tested in this order. A reply whose text matches
                             // none of them changes nothing. "ui=", "umess=" and the offset and
                             // gain keys do not start with a shorter key such as "u=" or "id=", so
                             // the order does not mix them up.
-                            if (da[j].StartsWith("ii="))
+                            if (meldungen[j].StartsWith("ii="))
                             {
                                 // Currents are scaled by GlobalRef.teiler_id, and power set values
                                 // by GlobalRef.teiler_p.
-                                numericEdit_ii.Value = x / GlobalRef.teiler_id;
-                                meter_ii.Value = x / GlobalRef.teiler_id;
+                                numericEdit_ii.Value = wert / GlobalRef.teiler_id;
+                                meter_ii.Value = wert / GlobalRef.teiler_id;
                             }
-                            else if (da[j].StartsWith("ui="))
+                            else if (meldungen[j].StartsWith("ui="))
                             {
                                 // Voltage and power readings arrive in thousandths. For example,
                                 // 12345 shows as 12.345.
-                                numericEdit_ui.Value = x / 1000.0;
-                                meter_ui.Value = x / 1000.0;
+                                numericEdit_ui.Value = wert / 1000.0;
+                                meter_ui.Value = wert / 1000.0;
                             }
-                            else if (da[j].StartsWith("ri="))
+                            else if (meldungen[j].StartsWith("ri="))
                             {
                                 // Resistance arrives in ten-thousandths. For example, 25000 shows
                                 // as 2.5.
-                                numericEdit_ri.Value = x / 10000.0;
-                                meter_ri.Value = x / 10000.0;
+                                numericEdit_ri.Value = wert / 10000.0;
+                                meter_ri.Value = wert / 10000.0;
                             }
-                            else if (da[j].StartsWith("pi="))
+                            else if (meldungen[j].StartsWith("pi="))
                             {
-                                numericEdit_pi.Value = x / 1000.0;
-                                meter_pi.Value = x / 1000.0;
+                                numericEdit_pi.Value = wert / 1000.0;
+                                meter_pi.Value = wert / 1000.0;
                             }
-                            else if (da[j].StartsWith("umess="))
+                            else if (meldungen[j].StartsWith("umess="))
                             {
-                                numericEdit_umess.Value = x / 1000.0;
-                                meter_umess.Value = x / 1000.0;
+                                numericEdit_umess.Value = wert / 1000.0;
+                                meter_umess.Value = wert / 1000.0;
                             }
-                            else if (da[j].StartsWith("id="))
+                            else if (meldungen[j].StartsWith("id="))
                             {
                               numericEdit_id.ValueChanged -= new EventHandler(this.numericEdit_id_ValueChanged);
-                              numericEdit_id.Value = x / GlobalRef.teiler_id;
-                              slide_id.Value = x / GlobalRef.teiler_id;
+                              numericEdit_id.Value = wert / GlobalRef.teiler_id;
+                              slide_id.Value = wert / GlobalRef.teiler_id;
                               numericEdit_id.ValueChanged += new EventHandler(this.numericEdit_id_ValueChanged);
                             }
-                            else if (da[j].StartsWith("is="))
+                            else if (meldungen[j].StartsWith("is="))
                             {
                               numericEdit_is.ValueChanged -= new EventHandler(this.numericEdit_is_ValueChanged);
-                              numericEdit_is.Value = x / GlobalRef.teiler_id;
-                              slide_is.Value = x / GlobalRef.teiler_id;
+                              numericEdit_is.Value = wert / GlobalRef.teiler_id;
+                              slide_is.Value = wert / GlobalRef.teiler_id;
                               numericEdit_is.ValueChanged += new EventHandler(this.numericEdit_is_ValueChanged);
                             }
-                            else if (da[j].StartsWith("u="))
+                            else if (meldungen[j].StartsWith("u="))
                             {
                               numericEdit_u.ValueChanged -= new EventHandler(this.numericEdit_u_ValueChanged);
-                              numericEdit_u.Value = x / 1000.0;
-                              slide_u.Value = x / 1000.0;
+                              numericEdit_u.Value = wert / 1000.0;
+                              slide_u.Value = wert / 1000.0;
                               numericEdit_u.ValueChanged += new EventHandler(this.numericEdit_u_ValueChanged);
                             }
-                            else if (da[j].StartsWith("r="))
+                            else if (meldungen[j].StartsWith("r="))
                             {
                               // Same detach and reattach around the update, and the infinite
                               // marker is cleared because a finite resistance was reported.
                               numericEdit_r.ValueChanged -= new EventHandler(this.numericEdit_r_ValueChanged);
-                              numericEdit_r.Value = x / 10000.0;
-                              slide_r.Value = x / 10000.0;
+                              numericEdit_r.Value = wert / 10000.0;
+                              slide_r.Value = wert / 10000.0;
                               button_r_unendlich.BackColor = System.Drawing.SystemColors.Control;
                               numericEdit_r.ValueChanged += new EventHandler(this.numericEdit_r_ValueChanged);
                             }
-                            else if (da[j].StartsWith("p="))
+                            else if (meldungen[j].StartsWith("p="))
                             {
                               numericEdit_p.ValueChanged -= new EventHandler(this.numericEdit_p_ValueChanged);
-                              numericEdit_p.Value = x / GlobalRef.teiler_p;
-                              slide_p.Value = x / GlobalRef.teiler_p;
+                              numericEdit_p.Value = wert / GlobalRef.teiler_p;
+                              slide_p.Value = wert / GlobalRef.teiler_p;
                               numericEdit_p.ValueChanged += new EventHandler(this.numericEdit_p_ValueChanged);
                             }
-                            else if (da[j].StartsWith("fid="))
+                            else if (meldungen[j].StartsWith("fid="))
                             {
                               numericEdit_fid.ValueChanged -= new EventHandler(this.numericEdit_fid_ValueChanged);
                               // The calibration values (fid and the "of" and "ver" keys) are shown
                               // unscaled, exactly as decoded.
-                              numericEdit_fid.Value = x;
+                              numericEdit_fid.Value = wert;
                               numericEdit_fid.ValueChanged += new EventHandler(this.numericEdit_fid_ValueChanged);
                             }
-                            else if (da[j].StartsWith("pf=aktiv")) radioButton_pf_on.Checked = true;
-                            else if (da[j].StartsWith("pf=deaktiv")) radioButton_pf_off.Checked = true;
-                            else if (da[j].StartsWith("m1="))
+                            else if (meldungen[j].StartsWith("pf=aktiv")) radioButton_pf_on.Checked = true;
+                            else if (meldungen[j].StartsWith("pf=deaktiv")) radioButton_pf_off.Checked = true;
+                            else if (meldungen[j].StartsWith("m1="))
                             {
                                 // Status word bits: 1 is u, 4 is id, 8 is is, 16 is p, 32 is r, 64
                                 // is ps and 512 is t. Bits 2, 128 and 256 are not shown. Each lamp
@@ -193,107 +193,107 @@ namespace Abgleichprogramm_Laborsenken_V3x
                                 if ((merker & 2048) != 0) radioButton_sense_on.Checked = true;
                                 else radioButton_sense_off.Checked = true;
                             }
-                            else if (da[j].StartsWith("idof="))
+                            else if (meldungen[j].StartsWith("idof="))
                             {
                               numericEdit_idof.ValueChanged -= new EventHandler(this.numericEdit_idof_ValueChanged);
-                              numericEdit_idof.Value = x;
+                              numericEdit_idof.Value = wert;
                               numericEdit_idof.ValueChanged += new EventHandler(this.numericEdit_idof_ValueChanged);
                             }
 
-                            else if (da[j].StartsWith("idver="))
+                            else if (meldungen[j].StartsWith("idver="))
                             {
                               numericEdit_idver.ValueChanged -= new EventHandler(this.numericEdit_idver_ValueChanged);
-                              numericEdit_idver.Value = x;
+                              numericEdit_idver.Value = wert;
                               numericEdit_idver.ValueChanged += new EventHandler(this.numericEdit_idver_ValueChanged);
                             }
 
-                            else if (da[j].StartsWith("isof="))
+                            else if (meldungen[j].StartsWith("isof="))
                             {
                               numericEdit_isof.ValueChanged -= new EventHandler(this.numericEdit_isof_ValueChanged);
-                              numericEdit_isof.Value = x;
+                              numericEdit_isof.Value = wert;
                               numericEdit_isof.ValueChanged += new EventHandler(this.numericEdit_isof_ValueChanged);
                             }
 
-                            else if (da[j].StartsWith("isver="))
+                            else if (meldungen[j].StartsWith("isver="))
                             {
                               numericEdit_isver.ValueChanged -= new EventHandler(this.numericEdit_isver_ValueChanged);
-                              numericEdit_isver.Value = x;
+                              numericEdit_isver.Value = wert;
                               numericEdit_isver.ValueChanged += new EventHandler(this.numericEdit_isver_ValueChanged);
                             }
 
-                            else if (da[j].StartsWith("rof="))
+                            else if (meldungen[j].StartsWith("rof="))
                             {
                               numericEdit_rof.ValueChanged -= new EventHandler(this.numericEdit_rof_ValueChanged);
-                              numericEdit_rof.Value = x;
+                              numericEdit_rof.Value = wert;
                               numericEdit_rof.ValueChanged += new EventHandler(this.numericEdit_rof_ValueChanged);
                             }
 
-                            else if (da[j].StartsWith("rver="))
+                            else if (meldungen[j].StartsWith("rver="))
                             {
                               numericEdit_rver.ValueChanged -= new EventHandler(this.numericEdit_rver_ValueChanged);
-                              numericEdit_rver.Value = x;
+                              numericEdit_rver.Value = wert;
                               numericEdit_rver.ValueChanged += new EventHandler(this.numericEdit_rver_ValueChanged);
                             }
 
-                            else if (da[j].StartsWith("uof="))
+                            else if (meldungen[j].StartsWith("uof="))
                             {
                               numericEdit_uof.ValueChanged -= new EventHandler(this.numericEdit_uof_ValueChanged);
-                              numericEdit_uof.Value = x;
+                              numericEdit_uof.Value = wert;
                               numericEdit_uof.ValueChanged += new EventHandler(this.numericEdit_uof_ValueChanged);
                             }
 
-                            else if (da[j].StartsWith("uver="))
+                            else if (meldungen[j].StartsWith("uver="))
                             {
                               numericEdit_uver.ValueChanged -= new EventHandler(this.numericEdit_uver_ValueChanged);
-                              numericEdit_uver.Value = x;
+                              numericEdit_uver.Value = wert;
                               numericEdit_uver.ValueChanged += new EventHandler(this.numericEdit_uver_ValueChanged);
                             }
 
-                            else if (da[j].StartsWith("iiof="))
+                            else if (meldungen[j].StartsWith("iiof="))
                             {
                               numericEdit_iiof.ValueChanged -= new EventHandler(this.numericEdit_iiof_ValueChanged);
-                              numericEdit_iiof.Value = x;
+                              numericEdit_iiof.Value = wert;
                               numericEdit_iiof.ValueChanged += new EventHandler(this.numericEdit_iiof_ValueChanged);
                             }
 
-                            else if (da[j].StartsWith("iiver="))
+                            else if (meldungen[j].StartsWith("iiver="))
                             {
                               numericEdit_iiver.ValueChanged -= new EventHandler(this.numericEdit_iiver_ValueChanged);
-                              numericEdit_iiver.Value = x;
+                              numericEdit_iiver.Value = wert;
                               numericEdit_iiver.ValueChanged += new EventHandler(this.numericEdit_iiver_ValueChanged);
                             }
 
-                            else if (da[j].StartsWith("uiof="))
+                            else if (meldungen[j].StartsWith("uiof="))
                             {
                               numericEdit_uiof.ValueChanged -= new EventHandler(this.numericEdit_uiof_ValueChanged);
-                              numericEdit_uiof.Value = x;
+                              numericEdit_uiof.Value = wert;
                               numericEdit_uiof.ValueChanged += new EventHandler(this.numericEdit_uiof_ValueChanged);
                             }
 
-                            else if (da[j].StartsWith("uiver="))
+                            else if (meldungen[j].StartsWith("uiver="))
                             {
                               numericEdit_uiver.ValueChanged -= new EventHandler(this.numericEdit_uiver_ValueChanged);
-                              numericEdit_uiver.Value = x;
+                              numericEdit_uiver.Value = wert;
                               numericEdit_uiver.ValueChanged += new EventHandler(this.numericEdit_uiver_ValueChanged);
                             }
 
-                            else if (da[j].StartsWith("umessof="))
+                            else if (meldungen[j].StartsWith("umessof="))
                             {
                               numericEdit_umessof.ValueChanged -= new EventHandler(this.numericEdit_umessof_ValueChanged);
-                              numericEdit_umessof.Value = x;
+                              numericEdit_umessof.Value = wert;
                               numericEdit_umessof.ValueChanged += new EventHandler(this.numericEdit_umessof_ValueChanged);
                             }
 
-                            else if (da[j].StartsWith("umessver="))
+                            else if (meldungen[j].StartsWith("umessver="))
                             {
                               numericEdit_umessver.ValueChanged -= new EventHandler(this.numericEdit_umessver_ValueChanged);
-                              numericEdit_umessver.Value = x;
+                              numericEdit_umessver.Value = wert;
                               numericEdit_umessver.ValueChanged += new EventHandler(this.numericEdit_umessver_ValueChanged);
                             }
                         }
                     }
                 }
-                else s = da[j];
+                else s_empfang = meldungen[j];
         }
         #endregion
     }

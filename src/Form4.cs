@@ -17,7 +17,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
         /// <summary>
         /// Unfinished reply fragment carried between receive events.
         /// </summary>
-        string s;
+        string s_empfang;
         /// <summary>
         /// Outgoing queue; each command ends with "\r" and is sent by timer1_Tick, one command per
         /// tick.
@@ -698,31 +698,31 @@ namespace Abgleichprogramm_Laborsenken_V3x
                 return;
             }
             int i;
-            int j;
+            int merker;
             int stelle;
             double wert;
-            string[] meldungen = new string[100000];
-            char[] s_char = new char[1000];
+            string[] meldungen;
+            char[] s_char;
 
             // Each call appends whatever bytes have arrived, so a reply split across two receive
             // events is joined with the fragment kept from the previous call.
-            s += serialPort1.ReadExisting();
+            s_empfang += serialPort1.ReadExisting();
             //Endet der String mit \n, wird ein \r angehängt; danach wird der String an jedem \r getrennt.
             //Ein unvollständiger letzter Teil wird für den nächsten Empfang aufgehoben.
-            if (s.EndsWith("\n")) s += "\r";
-            meldungen = s.Split(new Char[] { '\r' });
-            s = "";
+            if (s_empfang.EndsWith("\n")) s_empfang += "\r";
+            meldungen = s_empfang.Split(new Char[] { '\r' });
+            s_empfang = "";
 
-            for (int x = 0; x < meldungen.Length; x++)
+            for (int j = 0; j < meldungen.Length; j++)
             {
                 // Only parts ending in "\n" are complete replies; anything else is a fragment and
-                // is kept in s for the next receive.
-                if (meldungen[x].EndsWith("\n"))
+                // is kept in s_empfang for the next receive.
+                if (meldungen[j].EndsWith("\n"))
                 {
                     // Each unknown-command reply counts toward the limit of 5 that makes
                     // timer1_Tick close the form.
-                    if (meldungen[x] == "Befehl unbekannt\n") fehler_kommunikation++;
-                    else if (meldungen[x].StartsWith("r >\n"))
+                    if (meldungen[j] == "Befehl unbekannt\n") fehler_kommunikation++;
+                    else if (meldungen[j].StartsWith("r >\n"))
                     {
                         // ValueChanged is detached while a device reply updates the control, so
                         // the readback is not sent back to the device as a new setpoint.
@@ -739,10 +739,10 @@ namespace Abgleichprogramm_Laborsenken_V3x
                         // Starts the number just past "=". Example: "ii=1234\n" has length 8 and
                         // "=" at index 2, so stelle is 4 and Substring(3, 4) yields "1234",
                         // dropping the trailing "\n".
-                        stelle = meldungen[x].IndexOf("=", 0) + 2;
+                        stelle = meldungen[j].IndexOf("=", 0) + 2;
                         if (stelle >= 0)
                         {
-                            s_char = meldungen[x].Substring(stelle - 1, meldungen[x].Length - stelle).ToCharArray();
+                            s_char = meldungen[j].Substring(stelle - 1, meldungen[j].Length - stelle).ToCharArray();
                             wert = 0;
                             // Digits build the value in decimal; 'u', 'm' and 's' scale only what
                             // has been read so far. Example: "12m" gives 12 / 1000 = 0.012. Any
@@ -760,54 +760,54 @@ namespace Abgleichprogramm_Laborsenken_V3x
                             }
                             // Integer copy used only by the m1 branch, which tests individual
                             // bits.
-                            j = (int)wert;
-                            if (meldungen[x].StartsWith("ii="))
+                            merker = (int)wert;
+                            if (meldungen[j].StartsWith("ii="))
                             {
                                 numericEdit_ii.Value = wert / GlobalRef.teiler_id;
                                 meter_ii.Value = wert / GlobalRef.teiler_id;
                             }
-                            else if (meldungen[x].StartsWith("ui="))
+                            else if (meldungen[j].StartsWith("ui="))
                             {
                                 numericEdit_ui.Value = wert / 1000;
                                 meter_ui.Value = wert / 1000;
                             }
-                            else if (meldungen[x].StartsWith("ri="))
+                            else if (meldungen[j].StartsWith("ri="))
                             {
                                 numericEdit_ri.Value = wert / 10000;
                                 meter_ri.Value = wert / 10000;
                             }
-                            else if (meldungen[x].StartsWith("pi="))
+                            else if (meldungen[j].StartsWith("pi="))
                             {
                                 numericEdit_pi.Value = wert / 1000;
                                 meter_pi.Value = wert / 1000;
                             }
-                            else if (meldungen[x].StartsWith("umess="))
+                            else if (meldungen[j].StartsWith("umess="))
                             {
                                 numericEdit_umess.Value = wert / 1000;
                                 meter_umess.Value = wert / 1000;
                             }
-                            else if (meldungen[x].StartsWith("id="))
+                            else if (meldungen[j].StartsWith("id="))
                             {
                                 numericEdit_id.ValueChanged -= new System.EventHandler(this.numericEdit_id_ValueChanged);
                                 numericEdit_id.Value = wert / GlobalRef.teiler_id;
                                 slide_id.Value = wert / GlobalRef.teiler_id;
                                 numericEdit_id.ValueChanged += new System.EventHandler(this.numericEdit_id_ValueChanged);
                             }
-                            else if (meldungen[x].StartsWith("is="))
+                            else if (meldungen[j].StartsWith("is="))
                             {
                                 numericEdit_is.ValueChanged -= new System.EventHandler(this.numericEdit_is_ValueChanged);
                                 numericEdit_is.Value = wert / GlobalRef.teiler_id;
                                 slide_is.Value = wert / GlobalRef.teiler_id;
                                 numericEdit_is.ValueChanged += new System.EventHandler(this.numericEdit_is_ValueChanged);
                             }
-                            else if (meldungen[x].StartsWith("u="))
+                            else if (meldungen[j].StartsWith("u="))
                             {
                                 numericEdit_u.ValueChanged -= new System.EventHandler(this.numericEdit_u_ValueChanged);
                                 numericEdit_u.Value = wert / 1000;
                                 slide_u.Value = wert / 1000;
                                 numericEdit_u.ValueChanged += new System.EventHandler(this.numericEdit_u_ValueChanged);
                             }
-                            else if (meldungen[x].StartsWith("r="))
+                            else if (meldungen[j].StartsWith("r="))
                             {
                                 numericEdit_r.ValueChanged -= new System.EventHandler(this.numericEdit_r_ValueChanged);
                                 numericEdit_r.Value = wert / 10000;
@@ -817,53 +817,53 @@ namespace Abgleichprogramm_Laborsenken_V3x
                                 button_r_unendlich.BackColor = SystemColors.Control;
                                 numericEdit_r.ValueChanged += new System.EventHandler(this.numericEdit_r_ValueChanged);
                             }
-                            else if (meldungen[x].StartsWith("p="))
+                            else if (meldungen[j].StartsWith("p="))
                             {
                                 numericEdit_p.ValueChanged -= new System.EventHandler(this.numericEdit_p_ValueChanged);
                                 numericEdit_p.Value = wert / GlobalRef.teiler_p;
                                 slide_p.Value = wert / GlobalRef.teiler_p;
                                 numericEdit_p.ValueChanged += new System.EventHandler(this.numericEdit_p_ValueChanged);
                             }
-                            else if (meldungen[x].StartsWith("fid="))
+                            else if (meldungen[j].StartsWith("fid="))
                             {
                                 numericEdit_fid.ValueChanged -= new System.EventHandler(this.numericEdit_fid_ValueChanged);
                                 numericEdit_fid.Value = wert;
                                 numericEdit_fid.ValueChanged += new System.EventHandler(this.numericEdit_fid_ValueChanged);
                             }
-                            else if (meldungen[x].StartsWith("pf=aktiv")) radioButton_pf_on.Checked = true;
-                            else if (meldungen[x].StartsWith("pf=deaktiv")) radioButton_pf_off.Checked = true;
-                            else if (meldungen[x].StartsWith("m1="))
+                            else if (meldungen[j].StartsWith("pf=aktiv")) radioButton_pf_on.Checked = true;
+                            else if (meldungen[j].StartsWith("pf=deaktiv")) radioButton_pf_off.Checked = true;
+                            else if (meldungen[j].StartsWith("m1="))
                             {
                                 // Status bits: 1 U, 4 Id, 8 Is, 16 P, 32 R, 64 overload, 512
                                 // temperature, 1024 shutdown, 2048 sense. Example: m1=1028 lights
                                 // led_u and selects shutdown on. Bits 2, 128 and 256 are not
                                 // shown.
-                                if ((j & 1) != 0) led_u.Value = true;
+                                if ((merker & 1) != 0) led_u.Value = true;
                                 else led_u.Value = false;
-                                if ((j & 4) != 0) led_id.Value = true;
+                                if ((merker & 4) != 0) led_id.Value = true;
                                 else led_id.Value = false;
-                                if ((j & 8) != 0) led_is.Value = true;
+                                if ((merker & 8) != 0) led_is.Value = true;
                                 else led_is.Value = false;
-                                if ((j & 16) != 0) led_p.Value = true;
+                                if ((merker & 16) != 0) led_p.Value = true;
                                 else led_p.Value = false;
-                                if ((j & 32) != 0) led_r.Value = true;
+                                if ((merker & 32) != 0) led_r.Value = true;
                                 else led_r.Value = false;
-                                if ((j & 64) != 0) led_ps.Value = true;
+                                if ((merker & 64) != 0) led_ps.Value = true;
                                 else led_ps.Value = false;
-                                if ((j & 512) != 0) led_t.Value = true;
+                                if ((merker & 512) != 0) led_t.Value = true;
                                 else led_t.Value = false;
-                                if ((j & 1024) != 0) radioButton_shutd_on.Checked = true;
+                                if ((merker & 1024) != 0) radioButton_shutd_on.Checked = true;
                                 else radioButton_shutd_off.Checked = true;
-                                if ((j & 2048) != 0) radioButton_sense_on.Checked = true;
+                                if ((merker & 2048) != 0) radioButton_sense_on.Checked = true;
                                 else radioButton_sense_off.Checked = true;
                             }
-                            else if (meldungen[x].StartsWith("pof="))
+                            else if (meldungen[j].StartsWith("pof="))
                             {
                                 numericEdit_pof.ValueChanged -= new System.EventHandler(this.numericEdit_pof_ValueChanged);
                                 numericEdit_pof.Value = wert;
                                 numericEdit_pof.ValueChanged += new System.EventHandler(this.numericEdit_pof_ValueChanged);
                             }
-                            else if (meldungen[x].StartsWith("pver="))
+                            else if (meldungen[j].StartsWith("pver="))
                             {
                                 numericEdit_pver.ValueChanged -= new System.EventHandler(this.numericEdit_pver_ValueChanged);
                                 numericEdit_pver.Value = wert;
@@ -872,7 +872,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
                         }
                     }
                 }
-                else s = meldungen[x];
+                else s_empfang = meldungen[j];
             }
         }
     }
