@@ -51,7 +51,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
         private NationalInstruments.UI.WindowsForms.NumericEdit numericEdit_isof;
         private System.Windows.Forms.Button button_isof_plus100;
         private System.Windows.Forms.Button button_is_10;
-        private System.Windows.Forms.Button button__speichern_id;
+        private System.Windows.Forms.Button button_speichern_id;
         private System.Windows.Forms.Label label17;
         private System.Windows.Forms.Label label11;
         private NationalInstruments.UI.WindowsForms.NumericEdit numericEdit_ii;

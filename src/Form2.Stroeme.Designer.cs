@@ -57,7 +57,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
             this.numericEdit_isof = new NationalInstruments.UI.WindowsForms.NumericEdit();
             this.button_isof_plus100 = new System.Windows.Forms.Button();
             this.button_is_10 = new System.Windows.Forms.Button();
-            this.button__speichern_id = new System.Windows.Forms.Button();
+            this.button_speichern_id = new System.Windows.Forms.Button();
             this.label17 = new System.Windows.Forms.Label();
             this.label11 = new System.Windows.Forms.Label();
             this.numericEdit_ii = new NationalInstruments.UI.WindowsForms.NumericEdit();
@@ -387,7 +387,7 @@ namespace Abgleichprogramm_Laborsenken_V3x
             this.groupBox_abgleich_strom.Controls.Add(this.panel_offset_ii);
             this.groupBox_abgleich_strom.Controls.Add(this.panel_offset_is);
             this.groupBox_abgleich_strom.Controls.Add(this.button_is_10);
-            this.groupBox_abgleich_strom.Controls.Add(this.button__speichern_id);
+            this.groupBox_abgleich_strom.Controls.Add(this.button_speichern_id);
             this.groupBox_abgleich_strom.Controls.Add(this.label17);
             this.groupBox_abgleich_strom.Controls.Add(this.label11);
             this.groupBox_abgleich_strom.Controls.Add(this.numericEdit_ii);

@@ -193,7 +193,7 @@ namespace Tests
         {
             antwort = DialogResult.Yes;
             Oeffne(new Form2());
-            foreach (var fall in new[] { new { knopf = "button__speichern_id", wert = "id" }, new { knopf = "button_speichern_is", wert = "is" },
+            foreach (var fall in new[] { new { knopf = "button_speichern_id", wert = "id" }, new { knopf = "button_speichern_is", wert = "is" },
                 new { knopf = "button_speichern_ii", wert = "ii" }, new { knopf = "button_speichern_r", wert = "r" },
                 new { knopf = "button_speichern_u", wert = "u" }, new { knopf = "button_speichern_ui", wert = "ui" },
                 new { knopf = "button_speichern_umess", wert = "umess" } })
