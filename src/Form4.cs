@@ -210,9 +210,9 @@ namespace Abgleichprogramm_Laborsenken_V3x
                 }
                 else timer1.Enabled = false;
             }
-            catch (Exception Ex)
+            catch (Exception ex)
             {
-                MessageBox.Show(Ex.Message + "\rBitte Beenden und Kommunikation neu aufbauen", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message + "\rBitte Beenden und Kommunikation neu aufbauen", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -296,10 +296,10 @@ namespace Abgleichprogramm_Laborsenken_V3x
                     }
                 }
             }
-            catch (Exception Ex)
+            catch (Exception ex)
             {
                 timer1.Enabled = false;
-                MessageBox.Show(Ex.Message + "\rBitte Beenden und Kommunikation neu aufbauen", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message + "\rBitte Beenden und Kommunikation neu aufbauen", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
